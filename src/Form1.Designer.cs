@@ -98,7 +98,7 @@ namespace GE케릭터
             System.Windows.Forms.Label 레벨Label;
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 
-            // 1. 객체 할당
+            // 객체 할당
             this.케릭BindingNavigator = new System.Windows.Forms.BindingNavigator(this.components);
             this.bindingNavigatorAddNewItem = new System.Windows.Forms.ToolStripButton();
             this.케릭BindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -171,7 +171,7 @@ namespace GE케릭터
             ((System.ComponentModel.ISupportInitialize)(this.케릭DataGridView)).BeginInit();
             this.SuspendLayout();
 
-            // 2. 레이블 배치
+            // 레이블 배치
             이름Label.AutoSize = true;
             이름Label.Location = new System.Drawing.Point(253, 31);
             이름Label.Name = "이름Label";
@@ -319,7 +319,7 @@ namespace GE케릭터
             레벨Label.TabIndex = 44;
             레벨Label.Text = "레벨:";
 
-            // 3. 탐색창(네비게이터)
+            // 탐색창(네비게이터)
             this.케릭BindingNavigator.AddNewItem = this.bindingNavigatorAddNewItem;
             this.케릭BindingNavigator.BindingSource = this.케릭BindingSource;
             this.케릭BindingNavigator.CountItem = this.bindingNavigatorCountItem;
@@ -426,7 +426,7 @@ namespace GE케릭터
             this.케릭BindingNavigatorSaveItem.Text = "데이터 저장";
             this.케릭BindingNavigatorSaveItem.Click += new System.EventHandler(this.케릭BindingNavigatorSaveItem_Click);
 
-            // 4. 데이터 리스트
+            // 데이터 리스트
             this.케릭DataGridView.AllowUserToAddRows = false;
             this.케릭DataGridView.AllowUserToDeleteRows = false;
             this.케릭DataGridView.AutoGenerateColumns = false;
@@ -453,7 +453,7 @@ namespace GE케릭터
             this.추천.Name = "추천";
             this.추천.ReadOnly = true;
 
-            // 5. 데이터 소스 바인딩 (BindingSource)
+            // 데이터 소스 바인딩 (BindingSource)
             // 각 TextBox는 'DataBindings.Add'를 통해 BindingSource의 특정 필드에 연결됩니다.
             this.이름TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.케릭BindingSource, "이름", true));
             this.이름TextBox.Location = new System.Drawing.Point(292, 28);
@@ -608,14 +608,14 @@ namespace GE케릭터
             this.label3.TabIndex = 38;
             this.label3.Text = "11~13";
 
-            // 6. 테이블 어댑터
+            // 테이블 어댑터
             this.케릭TableAdapter.ClearBeforeFill = true;
 
             this.tableAdapterManager.BackupDataSetBeforeUpdate = false;
             this.tableAdapterManager.UpdateOrder = GE케릭터.DBDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
             this.tableAdapterManager.케릭TableAdapter = this.케릭TableAdapter;
 
-            // 7. 폼
+            // 폼
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(697, 603);
